@@ -18,8 +18,7 @@ namespace Sample.Properties {
                 if (_resMgr == null) {
                     // The base name must match the embedded resource name exactly, or every lookup
                     // fails.
-                    System.Resources.ResourceManager a = new System.Resources.ResourceManager("Sample.Properties.Resources", typeof(Resources).Assembly);
-                    _resMgr = a;
+                    _resMgr = new System.Resources.ResourceManager("Sample.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return _resMgr;
             }
